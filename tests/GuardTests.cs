@@ -15,7 +15,7 @@ namespace AxTWSLib.Tests
                 Assert.Equal("PropertyGet:account", e.ToString());
                 e = Assert.Throws<AxHost.InvalidActiveXStateException>(() => tws.minQty = 3);
                 Assert.Equal("PropertySet:minQty", e.ToString());
-                e = Assert.Throws<AxHost.InvalidActiveXStateException>(() => tws.connect("127.0.0.1", 7496, 0));
+                e = Assert.Throws<AxHost.InvalidActiveXStateException>(() => tws.connect("127.0.0.1", 7000, 0));
                 Assert.Equal("Invoke:connect", e.ToString());
             }
         }
