@@ -33,7 +33,7 @@ namespace AxTWSLib.Tests
                 BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly;
                 foreach (PropertyInfo property in typeof(AxTws).GetProperties(flags).Where(p => p.IsDefined(typeof(DispIdAttribute), false)))
                 {
-                    object value = property.PropertyType == typeof(string) ? null : System.Activator.CreateInstance(property.PropertyType);
+                    object value = JobTests.Value(property.PropertyType, 0);
                     Assert.Equal("PropertyGet:" + property.Name, Refusal(() => property.GetValue(ax)));
                     Assert.Equal("PropertySet:" + property.Name, Refusal(() => property.SetValue(ax, value)));
                 }

@@ -44,7 +44,7 @@ namespace AxTWSLib.Tests
             return values;
         }
 
-        private static object Value(Type type, int i)
+        internal static object Value(Type type, int i)
         {
             if (type == typeof(string)) return "s" + (10 + i);
             if (type == typeof(double)) return 10 + i + 0.25;
