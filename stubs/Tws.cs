@@ -14,7 +14,7 @@ namespace TWSLib
     public class Tws : _DTws
     {
         /// <summary>
-        /// One line a call, such as "reqIds(3)", numbers in the invariant culture.
+        /// One line a call, such as "reqIds(3)", numbers in the invariant culture, doubles with every digit.
         /// </summary>
         public readonly List<string> Calls = new List<string>();
         /// <summary>
@@ -353,7 +353,7 @@ namespace TWSLib
             string[] texts = new string[args.Length];
             for (int i = 0; i < args.Length; i++)
             {
-                texts[i] = Convert.ToString(args[i], CultureInfo.InvariantCulture);
+                texts[i] = args[i] is double ? ((double)args[i]).ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(args[i], CultureInfo.InvariantCulture);
             }
             Calls.Add(method + "(" + string.Join(", ", texts) + ")");
         }
