@@ -133,9 +133,10 @@ namespace AxTWSLib.Tests
             Request("clearComboLegs");
             Request("placeOrder");
             // A computed price reaches the control with every digit of it.
-            object[] order = Values(typeof(AxTws).GetMethod("placeOrder").GetParameters());
+            MethodInfo placeOrder = typeof(AxTws).GetMethod("placeOrder");
+            object[] order = Values(placeOrder.GetParameters());
             order[13] = 0.1 + 0.2;
-            typeof(AxTws).GetMethod("placeOrder").Invoke(ax, order);
+            placeOrder.Invoke(ax, order);
             Assert.Contains(", 0.30000000000000004, ", tws.Calls.Last());
             Request("placeOrder2");
             Answer("orderStatus");
